@@ -189,10 +189,7 @@ namespace imagepu
 
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                // The extension match is case-sensitive: a name typed as ".PNG" misses every case
-                // and falls to default, which saves the bitmap in its own format rather than the
-                // one its name suggests.
-                switch (Path.GetExtension(sfd.FileName))
+                switch (Path.GetExtension(sfd.FileName).ToLower())
                 {
                     case ".gif":
                         // Image is null until the first capture, so saving before any capture
