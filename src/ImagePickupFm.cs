@@ -411,6 +411,7 @@ namespace imagepu
             Height = ORG_SIZE;
             Location = new Point(x - (Width / 2), y - (Height / 2));
             PupImage_pbx.Refresh();
+            _parent.DispSize(Width, Height);
         }
 
         private void imageToolStripMenuItem_Click(object sender, EventArgs e)
