@@ -61,8 +61,9 @@ namespace tests
             Click();
             Assert.Equal("ガイド枠移動不可", Label("Status_lbl"));
             Assert.Equal(Color.Red, Find<Label>(Main, "Status_lbl").BackColor);
+            Point before = Frame.Location;
             MouseTo(400, 300);
-            Assert.NotEqual(new Point(375, 275), Frame.Location);
+            Assert.Equal(before, Frame.Location);
 
             Click();
             Assert.Equal("ガイド枠移動可", Label("Status_lbl"));
