@@ -144,6 +144,7 @@ namespace imagepu
             //デスクトップ画面をコピー
             Graphics canvas = Graphics.FromImage(img);
             canvas.CopyFromScreen(psx, psy, 0, 0, new Size(pw, py));
+            canvas.Dispose();
 
             //前回の画像をリリースする
             if (Pickupimg_pbx.Image != null)
@@ -182,6 +183,9 @@ namespace imagepu
         /// </summary>
         internal void ImageFileSave()
         {
+            //取得済みイメージがない場合は保存しない
+            if (Pickupimg_pbx.Image == null) { return; }
+
             SaveFileDialog sfd = new SaveFileDialog();
             // The filter offers both .jpg and .jpeg so that either extension reaches the JPEG case
             // below.
@@ -192,8 +196,6 @@ namespace imagepu
                 switch (Path.GetExtension(sfd.FileName).ToLower())
                 {
                     case ".gif":
-                        // Image is null until the first capture, so saving before any capture
-                        // throws here.
                         Pickupimg_pbx.Image.Save(sfd.FileName, ImageFormat.Gif);
                         break;
 

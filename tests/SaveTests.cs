@@ -13,7 +13,7 @@ namespace tests
         /// <summary>
         /// Answers the next save dialog: types the name and clicks Save, or clicks Cancel when name is null.
         /// </summary>
-        void Answer(string name)
+        Timer Answer(string name)
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -30,6 +30,7 @@ namespace tests
                 controls.OfType<Button>().Single(b => b.Text == (name == null ? "Cancel" : "Save")).PerformClick();
             };
             timer.Start();
+            return timer;
         }
 
         [Theory]
@@ -55,6 +56,18 @@ namespace tests
 
             Assert.NotNull(Find<PictureBox>(Main, "Pickupimg_pbx").Image);
             Assert.True(File.Exists(Path.Combine(dir, "f.png")));
+        }
+
+        [Fact]
+        public void SaveBeforeAnyCaptureWritesNothing()
+        {
+            using (Answer("none.png"))
+            {
+                Key(Keys.S);
+            }
+
+            Assert.Empty(Directory.GetFiles(dir));
+            Assert.True(Frame.Visible);
         }
 
         [Fact]
