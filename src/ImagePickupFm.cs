@@ -40,7 +40,7 @@ namespace imagepu
             TopMost          = true;
             PupImage_pbx.MouseWheel += PupImage_pbx_MouseWheel;
             // Tells the parent that mouse following is on, in step with _iventcnt = 1.
-            _parent.setSrarus(true);
+            _parent.setStatus(true);
         }
 
         private void ImagePickupFm_Shown(object sender, EventArgs e)
@@ -342,7 +342,7 @@ namespace imagepu
                 {
                     PupImage_pbx.MouseMove -= PupImage_pbx_MouseMove;
                     _iventcnt = 0;
-                    _parent.setSrarus(p_Sta);
+                    _parent.setStatus(p_Sta);
                 }
             }
             // マウスイベント動作ON
@@ -352,7 +352,7 @@ namespace imagepu
                 {
                     PupImage_pbx.MouseMove += PupImage_pbx_MouseMove;
                     _iventcnt = 1;
-                    _parent.setSrarus(p_Sta);
+                    _parent.setStatus(p_Sta);
                 }
             }
         }

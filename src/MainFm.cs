@@ -263,7 +263,7 @@ namespace imagepu
         /// false means the guide frame cannot be moved and is shown red; true shows blue and lets
         /// it move.
         /// </summary>
-        internal void setSrarus(bool p_Sta)
+        internal void setStatus(bool p_Sta)
         {
             if (p_Sta == false)
             {
