@@ -134,16 +134,16 @@ namespace imagepu
         /// <summary>
         /// ピクチャーボックスへ取得画像を表示する
         /// </summary>
-        internal void prtscr_pbx(int psx, int psy, int pw, int py)
+        internal void prtscr_pbx(int psx, int psy, int pw, int ph)
         {
-            // The capture is pw by py pixels whose top-left is screen point (psx, psy), copied to
+            // The capture is pw by ph pixels whose top-left is screen point (psx, psy), copied to
             // the bitmap origin. Bitmap throws ArgumentException when either size is zero or
             // negative, so callers must pass a frame of at least 1x1.
-            Bitmap img = new Bitmap(pw, py, PixelFormat.Format32bppArgb); 
+            Bitmap img = new Bitmap(pw, ph, PixelFormat.Format32bppArgb); 
 
             //デスクトップ画面をコピー
             Graphics canvas = Graphics.FromImage(img);
-            canvas.CopyFromScreen(psx, psy, 0, 0, new Size(pw, py));
+            canvas.CopyFromScreen(psx, psy, 0, 0, new Size(pw, ph));
             canvas.Dispose();
 
             //前回の画像をリリースする
@@ -163,7 +163,7 @@ namespace imagepu
             PiclocationX_lbl.Text = psx.ToString();
             PiclocationY_lbl.Text = psy.ToString();
             PicsizeWidth_lbl.Text = pw.ToString();
-            PicsizeHeigth_lbl.Text = py.ToString();
+            PicsizeHeigth_lbl.Text = ph.ToString();
 
             // The clipboard gets the same bitmap the preview shows, so every capture also replaces
             // the clipboard contents.
